@@ -1,5 +1,5 @@
 using EvreVex.Vcp.DynamicQuery;
-using Ixtetor.Vcp.Modularity;
+using Volo.Abp.Modularity;
 
 [TestClass]
 public class Tests
@@ -14,5 +14,5 @@ public class Tests
 
     [TestMethod]
     public void HostCreatesModule() =>
-        Assert.IsInstanceOfType<VcpModule>(Activator.CreateInstance(typeof(VcpDynamicQueryDomainSharedModule)));
+        Assert.IsInstanceOfType<AbpModule>(Activator.CreateInstance(typeof(VcpDynamicQueryDomainSharedModule)));
 }
